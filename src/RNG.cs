@@ -1,6 +1,7 @@
 using Think.Edifact.D10B.Segments.SubSegments;
 using Think.Edifact.Parser;
 using Think.Edifact.Parser.Attributes;
+using Range = Think.Edifact.D10B.Segments.SubSegments.Range;
 
 namespace Think.Edifact.D10B.Segments
 {

@@ -43,7 +43,7 @@ namespace Think.Edifact.D10B.Segments.SubSegments
                     {
                         sb.Append(((ISubSegment)v).ToString(document));
                     }
-                    else if (prop.Type == typeof(decimal))
+                    else if (v is decimal)
                     {
                         // Uses the document's decimal mark, so 1.5 becomes "1,5" when the document
                         // uses a comma.
@@ -57,8 +57,8 @@ namespace Think.Edifact.D10B.Segments.SubSegments
                     }
                 }
             }
-            // Removes trailing empty fields when ':' is the separator, so "A:B::" becomes "A:B".
-            return sb.ToString().TrimEnd(':');
+            // Removes trailing empty fields, so "A:B::" becomes "A:B".
+            return sb.ToString().TrimEnd(document.DataElementSeparator);
         }
     }
 }

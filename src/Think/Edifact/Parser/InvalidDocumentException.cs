@@ -1,0 +1,9 @@
+using System;
+
+namespace Think.Edifact.Parser
+{
+    public class InvalidDocumentException : Exception
+    {
+        public InvalidDocumentException(string message) : base(message) { }
+    }
+}
