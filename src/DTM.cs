@@ -61,16 +61,16 @@ namespace Think.Edifact.D10B.Segments
                 beginTime = endTime;                
             }
 
-            // A single point with no time gives no segment at all, so a date-only value is
-            // dropped.
-            if (beginTime == null) return null;
+            // A time with no date gives no segment at all; a date with no time is written in
+            // date-only format when it falls at midnight.
+            if (BeginDate == null) return null;
             
             return new DTM()
             {
                 C507 = new DateTimePeriodQualifier
                 {
                     F2005 = type,
-                    F2379 = BeginDate.Value.Hour == BeginDate.Value.Minute && beginTime == null ? DateTimePeriodQualifier.DataFormat.CCYYMMDD : DateTimePeriodQualifier.DataFormat.CCYYMMDDHHMM,
+                    F2379 = BeginDate.Value.Hour == 0 && BeginDate.Value.Minute == 0 && beginTime == null ? DateTimePeriodQualifier.DataFormat.CCYYMMDD : DateTimePeriodQualifier.DataFormat.CCYYMMDDHHMM,
                     F2380 = beginTime == null ? BeginDate.Value : BeginDate.Value.Date.Add(beginTime.Value)
                 }
             };

@@ -29,7 +29,7 @@ namespace Think.Edifact.D10B.Segments
         /// This is the condition of a vehicle or container..
         /// </summary>
         [Depending]
-        [Order(3)]
+        [Order(4)]
         public NatureOfCargo C703 { get; set; }
     }
 }

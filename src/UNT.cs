@@ -22,6 +22,6 @@ namespace Think.Edifact.D10B.Segments
         /// </summary>
         [Required]
         [Order(2)]
-        public decimal F0062 { get; set; }
+        public string F0062 { get; set; }
     }
 }

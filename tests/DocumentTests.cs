@@ -68,16 +68,38 @@ public class DocumentTests
     }
 
     [Fact]
-    public void SinglePointDates_UseTheirTimeOrAreLeftOut()
+    public void SinglePointDates_AreWrittenWithTheirTimeOrAsDateOnly()
     {
         var document = Filled();
-        document.DeliveryDateRange = new DateRange { BeginDate = new DateTime(2024, 1, 15), BeginTime = new TimeSpan(9, 15, 0) };
+        document.DeliveryDateRange = new DateRange { BeginDate = new DateTime(2024, 1, 15, 10, 10, 0) };
         document.DispatchDateRange = new DateRange { EndDate = new DateTime(2024, 1, 14) };
 
         var message = document.CreateRawDocument().ToString();
 
+        Assert.Contains("DTM+2:202401151010:203'", message);
+        Assert.Contains("DTM+234:20240114:102'", message);
+
+        // A time without a date gives no segment.
+        document.DeliveryDateRange = new DateRange { BeginDate = new DateTime(2024, 1, 15), BeginTime = new TimeSpan(9, 15, 0) };
+        document.DispatchDateRange = new DateRange { BeginTime = new TimeSpan(9, 15, 0) };
+
+        message = document.CreateRawDocument().ToString();
+
         Assert.Contains("DTM+2:202401150915:203'", message);
         Assert.Single(message.Split('\n'), x => x.StartsWith("DTM"));
+    }
+
+    [Fact]
+    public void TextLines_TakeOneFieldEach_UpToTheFieldCount()
+    {
+        var document = Filled();
+        document.Sender.Address.Street1 = null;
+        document.DeliveryInformation = "1\n2\n3\n4\n5\n6\n7";
+
+        var message = document.CreateRawDocument().ToString();
+
+        Assert.Contains("+Sender+:Hall A+Berlin+", message);
+        Assert.Contains("FTX+BLR+++1:2:3:4:5'", message);
     }
 
     public static TheoryData<string, Action<D10BDocument>> MissingParts => new()

@@ -17,7 +17,7 @@ public class DateTimePeriodQualifier : SubSegmentBase
         DeliveryDateLatest = 63,
         DeliveryDateEarliest = 64,
         TransportMeansArrivalDateTimeEstimated = 132,
-        TransportMeansDepartureDateTimeEstimated = 132,
+        TransportMeansDepartureDateTimeEstimated = 133,
         OrderDate = 137,
         TransportMeansDepartureDateTimeScheduled = 189,
         TransportMeansArrivalDateTimeScheduled = 232,

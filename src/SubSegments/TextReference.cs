@@ -12,11 +12,11 @@ namespace Think.Edifact.D10B.Segments.SubSegments
         public string F4441 { get; set; }
 
         [NotUsed]
-        [Order(1)]
+        [Order(2)]
         public string F1131 { get; set; }
 
         [NotUsed]
-        [Order(1)]
+        [Order(3)]
         public string F3055 { get; set; }
     }
 }

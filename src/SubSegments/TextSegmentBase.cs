@@ -56,7 +56,9 @@ namespace Think.Edifact.D10B.Segments.SubSegments
 				foreach (var line in this.Value.Split('\n')) {
 					// Handles both "\r\n" and "\n" line endings.
 					string szStr = line.TrimEnd('\r');
-					do { if ((final.Length>0)&&(ctr<_segments)) { final.Append(document.DataElementSeparator); ctr+=1; } if (szStr.Length > _lenght) { final.Append(szStr.Substring(0, _lenght)); szStr = szStr.Substring(_lenght); } else { final.Append(szStr); break;} } while ((szStr.Length > 0) && (ctr < _segments));
+					// ctr counts the fields begun; lines past the last field are dropped.
+					if (ctr >= _segments) break;
+					do { if (ctr>0) final.Append(document.DataElementSeparator); ctr+=1; if (szStr.Length > _lenght) { final.Append(szStr.Substring(0, _lenght)); szStr = szStr.Substring(_lenght); } else { final.Append(szStr); break;} } while ((szStr.Length > 0) && (ctr < _segments));
 					}
 					return final.ToString(); }
 	

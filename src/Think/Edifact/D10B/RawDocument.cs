@@ -45,7 +45,7 @@ namespace Think.Edifact.D10B
             SegmentParser parser = new SegmentParser(logger, this);
 
             // Parse into segments using the segment parser
-            Segments = input.Split(SegmentTerminator)
+            Segments = input.Tokenize(SegmentTerminator, ReleaseIndicator)
                 .Select(x => parser.ParseSegment(x.Trim()))
                 .ToList();
         }

@@ -185,7 +185,7 @@ namespace Think.Edifact.D10B.Abstraction
 
             // This must stay the last segment added. Its count is taken from the list as it stands
             // here, so it includes every segment above, UNB as well.
-            result.Segments.Add(new UNT { F6350 = result.Segments.Count, F0062 = 1 });
+            result.Segments.Add(new UNT { F6350 = result.Segments.Count, F0062 = "1" });
 
             return result;
         }
