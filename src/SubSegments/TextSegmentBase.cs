@@ -7,17 +7,17 @@ using Think.Edifact.Parser.Attributes;
 namespace Think.Edifact.D10B.Segments.SubSegments
 {
     /// <summary>
-    /// Free text spread over a fixed number of fields (_segments), each no longer than _lenght
+    /// Free text spread over a fixed number of fields (_segments), each no longer than _length
     /// characters.
     /// </summary>
     public class TextSegmentBase : SubSegmentBase
     {
         private int _segments = 5;
-		private int _lenght = 60;
-		public TextSegmentBase(int s, int l) 
+		private int _length = 60;
+		public TextSegmentBase(int segments, int length) 
 		{ 
-			_segments = s; 
-			_lenght = l; 
+			_segments = segments; 
+			_length = length; 
 		}
 
         [Ignore]
@@ -45,7 +45,7 @@ namespace Think.Edifact.D10B.Segments.SubSegments
             this.Value = sb.ToString().TrimEnd(Environment.NewLine.ToCharArray());
         }
         /// <summary>
-        /// Each line of Value starts a new field, and a line longer than _lenght is cut into
+        /// Each line of Value starts a new field, and a line longer than _length is cut into
         /// chunks. With length 35, an 80-character line gives fields of 35, 35 and 10 characters.
         /// </summary>
         public override string ToString(IRawDocument document) 
@@ -55,10 +55,10 @@ namespace Think.Edifact.D10B.Segments.SubSegments
 				if (Value == null) return string.Empty; 
 				foreach (var line in this.Value.Split('\n')) {
 					// Handles both "\r\n" and "\n" line endings.
-					string szStr = line.TrimEnd('\r');
+					string remaining = line.TrimEnd('\r');
 					// ctr counts the fields begun; lines past the last field are dropped.
 					if (ctr >= _segments) break;
-					do { if (ctr>0) final.Append(document.DataElementSeparator); ctr+=1; if (szStr.Length > _lenght) { final.Append(szStr.Substring(0, _lenght)); szStr = szStr.Substring(_lenght); } else { final.Append(szStr); break;} } while ((szStr.Length > 0) && (ctr < _segments));
+					do { if (ctr>0) final.Append(document.DataElementSeparator); ctr+=1; if (remaining.Length > _length) { final.Append(remaining.Substring(0, _length)); remaining = remaining.Substring(_length); } else { final.Append(remaining); break;} } while ((remaining.Length > 0) && (ctr < _segments));
 					}
 					return final.ToString(); }
 	
