@@ -33,13 +33,13 @@ namespace Think.Edifact.D10B.Segments
             if (range == null)
                 return null;
 
-            DateTime? BeginDate = range.BeginDate;
+            DateTime? beginDate = range.BeginDate;
             TimeSpan? beginTime = range.BeginTime;
 
             DateTime? endDate = range.EndDate;
             TimeSpan? endTime = range.EndTime;
 
-            if (BeginDate.HasValue && endDate.HasValue)
+            if (beginDate.HasValue && endDate.HasValue)
             {
                 return new DTM()
                 {
@@ -47,7 +47,7 @@ namespace Think.Edifact.D10B.Segments
                     {
                         F2005 = type,
                         F2379 = DateTimePeriodQualifier.DataFormat.CCYYMMDDHHMM_CCYYMMDDHHMM,
-                        F2380 = beginTime == null ? BeginDate.Value : BeginDate.Value.Date.Add(beginTime.Value),
+                        F2380 = beginTime == null ? beginDate.Value : beginDate.Value.Date.Add(beginTime.Value),
                         F2380_2 = endTime == null ? endDate.Value : endDate.Value.Date.Add(endTime.Value)
                     }
                 };
@@ -57,21 +57,21 @@ namespace Think.Edifact.D10B.Segments
             // time.
             if (endDate.HasValue)
             {
-                BeginDate = endDate;
+                beginDate = endDate;
                 beginTime = endTime;                
             }
 
             // A time with no date gives no segment at all; a date with no time is written in
             // date-only format when it falls at midnight.
-            if (BeginDate == null) return null;
+            if (beginDate == null) return null;
             
             return new DTM()
             {
                 C507 = new DateTimePeriodQualifier
                 {
                     F2005 = type,
-                    F2379 = BeginDate.Value.Hour == 0 && BeginDate.Value.Minute == 0 && beginTime == null ? DateTimePeriodQualifier.DataFormat.CCYYMMDD : DateTimePeriodQualifier.DataFormat.CCYYMMDDHHMM,
-                    F2380 = beginTime == null ? BeginDate.Value : BeginDate.Value.Date.Add(beginTime.Value)
+                    F2379 = beginDate.Value.Hour == 0 && beginDate.Value.Minute == 0 && beginTime == null ? DateTimePeriodQualifier.DataFormat.CCYYMMDD : DateTimePeriodQualifier.DataFormat.CCYYMMDDHHMM,
+                    F2380 = beginTime == null ? beginDate.Value : beginDate.Value.Date.Add(beginTime.Value)
                 }
             };
         }

@@ -43,17 +43,17 @@ namespace Think.Edifact.D10B.Segments
 
         /// <summary>
         /// Builds the segment group for one goods item, always in this order: GID, then optional
-        /// FTX, MEA, DIM, PCI with GIN, and finally SGP. Both GID and SGP carry v, so each item
-        /// needs a distinct v.
+        /// FTX, MEA, DIM, PCI with GIN, and finally SGP. Both GID and SGP carry lineNumber, so each
+        /// item needs a distinct lineNumber.
         /// </summary>
-        internal static IEnumerable<ISegment> CreateLineSegments(int v, DocumentLine item)
+        internal static IEnumerable<ISegment> CreateLineSegments(int lineNumber, DocumentLine item)
         {
             List<ISegment> segments = new List<ISegment>();
             // C213_1 is left null when ItemType is empty, even though it is marked Mandatory, so
             // the package count is then dropped too.
             segments.Add(new GID
             {
-                F1496 = v,
+                F1496 = lineNumber,
                 C213_1 = string.IsNullOrEmpty(item.ItemType)? null : new NumberAndTypeOfPackages
                 {
                     F7224 = item.Amount,
@@ -131,7 +131,7 @@ namespace Think.Edifact.D10B.Segments
             // Always added, even when no optional segment was produced.
             segments.Add(new SGP
             {
-                F7224 = v
+                F7224 = lineNumber
             });
             return segments;
         }
