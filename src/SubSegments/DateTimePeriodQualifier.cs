@@ -62,16 +62,16 @@ public class DateTimePeriodQualifier : SubSegmentBase
             return;
 
         // A non-numeric qualifier is ignored and the previous qualifier is kept.
-        if (int.TryParse(elements[0], out var v))
+        if (int.TryParse(elements[0], out var qualifier))
         {
-            this.F2005 = (DateType)v;
+            this.F2005 = (DateType)qualifier;
         }
 
         // If the format element is absent or not numeric, the current format is kept. The default
         // is CCYYMMDD, so the value is then read as yyyyMMdd.
-        if (elements.Length > 2 && int.TryParse(elements[2], out var v1) == true)
+        if (elements.Length > 2 && int.TryParse(elements[2], out var format))
         {
-            this.F2379 = (DataFormat)v1;
+            this.F2379 = (DataFormat)format;
         }
 
         // The range must be two yyyyMMddHHmm stamps joined by '-', for example
