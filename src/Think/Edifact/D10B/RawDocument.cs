@@ -41,10 +41,8 @@ namespace Think.Edifact.D10B
             // document.
             input = input.Trim();
 
-            // Using SegmentParser instead of calling segment.Load directly
             SegmentParser parser = new SegmentParser(logger, this);
 
-            // Parse into segments using the segment parser
             Segments = input.Tokenize(SegmentTerminator, ReleaseIndicator)
                 .Select(x => parser.ParseSegment(x.Trim()))
                 .ToList();
@@ -67,7 +65,6 @@ namespace Think.Edifact.D10B
             // are at call time, not as they were at load time.
             SegmentParser parser = new SegmentParser(logger, this);
 
-            // Modified loop to use parser.EncodeSegment(segment) to ensure proper encoding
             foreach (ISegment? segment in Segments.Where(x => x != null))
             {
                 // Null entries in Segments are skipped instead of being written as empty segments.
