@@ -35,25 +35,25 @@ namespace Think.Edifact.D10B.Segments.SubSegments
                 if (!first)
                     sb.Append(document.DataElementSeparator);
                 first = false;
-                var v = prop.Get(this);
-                if (v != null)
+                var value = prop.Get(this);
+                if (value != null)
                 {
                     // Nested elements write themselves using the same document separators.
                     if (prop.Type.GetInterfaces().Contains(typeof(ISubSegment)))
                     {
-                        sb.Append(((ISubSegment)v).ToString(document));
+                        sb.Append(((ISubSegment)value).ToString(document));
                     }
-                    else if (v is decimal)
+                    else if (value is decimal)
                     {
                         // Uses the document's decimal mark, so 1.5 becomes "1,5" when the document
                         // uses a comma.
                         var nfi = new NumberFormatInfo();
                         nfi.NumberDecimalSeparator = document.DecimalPointSeparator;
-                        sb.Append(((decimal)v).ToString(nfi));
+                        sb.Append(((decimal)value).ToString(nfi));
                     }
                     else		
                     {
-                        sb.Append(v.ToString());
+                        sb.Append(value.ToString());
                     }
                 }
             }
