@@ -161,9 +161,7 @@ namespace Think.Edifact.D10B.Abstraction
             // Line numbers are 1-based, so three lines are numbered 1, 2 and 3.
             for (var i = 0; i < Lines.Count; i++)
             {
-                var segments = GID.CreateLineSegments(i + 1, Lines[i]);
-
-                foreach (var segment in segments)
+                foreach (var segment in GID.CreateLineSegments(i + 1, Lines[i]))
                     result.Segments.Add(segment);
             }
 
