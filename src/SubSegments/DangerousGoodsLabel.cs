@@ -26,7 +26,7 @@ namespace Think.Edifact.D10B.Segments.SubSegments
         /// Flagged manual and excluded from attribute handling, so the base text logic builds the
         /// content and not per-property mapping.
         /// </summary>
-        [IgnoreAttribute]
+        [Ignore]
         public override bool IsManual { get => true; }
     }
 }
